@@ -27,10 +27,9 @@ using System.Globalization;
     	{
     		get
     		{
-				if ((Strings.resourceMan == null))
+				if (Strings.resourceMan == null)
 				{
-					System.Resources.ResourceManager temp = new System.Resources.ResourceManager("ALLAREN.WebParts.MyPlanner.Strings", typeof(Strings).Assembly);
-					Strings.resourceMan = temp;
+					Strings.resourceMan = new System.Resources.ResourceManager("ALLAREN.WebParts.MyPlanner.Strings", typeof(Strings).Assembly);
 				}
 				return Strings.resourceMan;
 			}
